@@ -1,3 +1,7 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
 #pragma warning disable 1591
 
 namespace Template
@@ -1062,6 +1066,276 @@ namespace Template
 					ComboBox1.SelectedIndex = J4Trig1;
 					ComboBox3.SelectedIndex = J4Trig2;
 					return;
+				}
+			}
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			if (System.IO.File.Exists("JoyMacro.sav") == false)
+			{
+				ResToFile("JoyMacro.sav");
+			}
+			var SR = System.IO.File.OpenText("JoyMacro.sav");
+			Module2.ConfigName = SR.ReadLine();
+			SR.Close();
+			JoyCur = 1;
+			MenuNum = 1;
+			AddItems();
+			ShowPage();
+		}
+
+		// Button1-Button8 choose the page, Button9-Button12 the joystick
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 1);
+		}
+
+		private void Button2_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 2);
+		}
+
+		private void Button3_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 3);
+		}
+
+		private void Button4_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 4);
+		}
+
+		private void Button5_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 5);
+		}
+
+		private void Button6_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 6);
+		}
+
+		private void Button7_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 7);
+		}
+
+		private void Button8_Click(object sender, EventArgs e)
+		{
+			SwitchPage(JoyCur, 8);
+		}
+
+		private void Button9_Click(object sender, EventArgs e)
+		{
+			SwitchPage(1, MenuNum);
+		}
+
+		private void Button10_Click(object sender, EventArgs e)
+		{
+			SwitchPage(2, MenuNum);
+		}
+
+		private void Button11_Click(object sender, EventArgs e)
+		{
+			SwitchPage(3, MenuNum);
+		}
+
+		private void Button12_Click(object sender, EventArgs e)
+		{
+			SwitchPage(4, MenuNum);
+		}
+
+		private void SwitchPage(int joystick, int page)
+		{
+			SaveSettings();
+			JoyCur = joystick;
+			MenuNum = page;
+			AddItems();
+			ShowPage();
+		}
+
+		// Shows the page's title and row labels, and hides the rows it does not use
+		private void ShowPage()
+		{
+			string[] directions = new string[] { "Up", "Down", "Left", "Right" };
+			Control[,] rows = Rows();
+			Label24.Text = "Joystick " + JoyCur + " - " + new Button[] { Button1, Button2, Button3, Button4, Button5, Button6, Button7, Button8 }[MenuNum - 1].Text;
+			for (int r = 0; r < 5; r++)
+			{
+				for (int k = 0; k < 4; k++)
+				{
+					rows[r, k].Visible = r < RowCount();
+				}
+				rows[r, 0].Text = MenuNum <= 3 ? "Button " + ((MenuNum - 1) * 5 + r + 1) : MenuNum == 8 ? "Trigger" : directions[r % 4];
+			}
+			ComboBox2.Visible = MenuNum != 8;
+		}
+
+		private int RowCount()
+		{
+			return new int[] { 5, 5, 5, 4, 4, 4, 2, 1 }[MenuNum - 1];
+		}
+
+		// Field i (0-88) of joystick j, in the order that OpenSettings reads them
+		private FieldInfo Field(int j, int i)
+		{
+			string name;
+			if (i < 45)
+			{
+				name = "B" + (i / 3 + 1) + "A";
+			}
+			else if (i < 81)
+			{
+				name = "X" + ((i - 45) / 12 + 1) + "UDLR"[(i - 45) % 12 / 3];
+			}
+			else if (i < 87)
+			{
+				name = "T" + "UD"[(i - 81) / 3];
+			}
+			else
+			{
+				name = "Trig";
+			}
+			return typeof(Form1).GetField("J" + j + name + (i < 87 ? i % 3 + 1 : i - 86), BindingFlags.Instance | BindingFlags.NonPublic);
+		}
+
+		// Takes the shown page into the fields of JoyCur and MenuNum, then writes every field
+		private void SaveSettings()
+		{
+			Control[,] rows = Rows();
+			if (MenuNum == 8)
+			{
+				Field(JoyCur, 87).SetValue(this, ComboBox1.SelectedIndex);
+				Field(JoyCur, 88).SetValue(this, ComboBox3.SelectedIndex);
+			}
+			else
+			{
+				int first = MenuNum <= 3 ? (MenuNum - 1) * 15 : MenuNum <= 6 ? 45 + (MenuNum - 4) * 12 : 81;
+				for (int r = 0; r < RowCount(); r++)
+				{
+					for (int k = 1; k < 4; k++)
+					{
+						Field(JoyCur, first + 3 * r + k - 1).SetValue(this, ((ComboBox) rows[r, k]).SelectedIndex);
+					}
+				}
+			}
+			var SW = System.IO.File.CreateText(Module2.ConfigName);
+			for (int j = 1; j <= 4; j++)
+			{
+				for (int i = 0; i < 89; i++)
+				{
+					SW.WriteLine(Field(j, i).GetValue(this));
+				}
+			}
+			SW.Close();
+		}
+
+		private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			SaveSettings();
+			NewFile();
+			AddItems();
+		}
+
+		private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			SaveSettings();
+			switchToEvent?.Invoke(this, MyApplication.MyForms.form4);
+		}
+
+		private void Form1_Resize(object sender, EventArgs e)
+		{
+			if (WindowState == FormWindowState.Minimized)
+			{
+				ShowInTaskbar = false;
+				TrayIcon.Visible = true;
+				IsShown = false;
+			}
+		}
+
+		// Last tick's state of each joystick's inputs 1-29, and whether its mappings work
+		private bool[,] JoyLast = new bool[5, 30];
+		private bool[] JoyOn = new bool[] { true, true, true, true, true };
+
+		private void JoyMon_Tick(object sender, EventArgs e)
+		{
+			for (int j = 1; j <= 4; j++)
+			{
+				JOYINFOEX info = new JOYINFOEX();
+				info.dwSize = 52;
+				info.dwFlags = 255;
+				if (joyGetPosEx(j - 1, ref info) != 0)
+				{
+					continue;
+				}
+
+				// The inputs, numbered as on the Trigger page
+				bool[] down = new bool[30];
+				for (int n = 1; n <= 15; n++)
+				{
+					down[n] = (info.dwButtons & (1 << (n - 1))) != 0;
+				}
+				down[16] = info.dwYpos < 16384;
+				down[17] = info.dwYpos > 49151;
+				down[18] = info.dwXpos < 16384;
+				down[19] = info.dwXpos > 49151;
+				down[20] = info.dwRpos < 16384;
+				down[21] = info.dwRpos > 49151;
+				down[22] = info.dwZpos < 16384;
+				down[23] = info.dwZpos > 49151;
+				down[24] = info.dwPOV == 0;
+				down[25] = info.dwPOV == 18000;
+				down[26] = info.dwPOV == 27000;
+				down[27] = info.dwPOV == 9000;
+				down[28] = info.dwUpos < 16384;
+				down[29] = info.dwUpos > 49151;
+
+				// The trigger: Press switches the mappings off and on, Hold and Turbo keep them on while held
+				int trigger = (int) Field(j, 87).GetValue(this);
+				bool on = true;
+				if (trigger != 0)
+				{
+					on = (int) Field(j, 88).GetValue(this) == 0 ? JoyOn[j] ^ (down[trigger] && !JoyLast[j, trigger]) : down[trigger];
+				}
+				if (JoyOn[j] && !on)
+				{
+					refreshkeys();
+				}
+				JoyOn[j] = on;
+
+				for (int n = 1; n <= 29; n++)
+				{
+					int a1 = (int) Field(j, 3 * n - 3).GetValue(this);
+					int a2 = (int) Field(j, 3 * n - 2).GetValue(this);
+					int mode = (int) Field(j, 3 * n - 1).GetValue(this);
+					if (on && down[n] && (!JoyLast[j, n] || mode == 2))
+					{
+						PressKeys(a1, a2, 0);
+						if (mode != 1)
+						{
+							PressKeys(a1, a2, 2);
+						}
+					}
+					else if (on && !down[n] && JoyLast[j, n] && mode == 1)
+					{
+						PressKeys(a1, a2, 2);
+					}
+					JoyLast[j, n] = down[n];
+				}
+			}
+		}
+
+		// Keys down (flags 0) A1 then A2, or up (flags 2) A2 then A1; 0 is no key
+		private void PressKeys(int a1, int a2, int flags)
+		{
+			foreach (int key in flags == 0 ? new int[] { a1, a2 } : new int[] { a2, a1 })
+			{
+				byte code = System.Convert.ToByte(GetKey(key));
+				if (code != 0)
+				{
+					keybd_event(code, 1, flags, 0);
 				}
 			}
 		}
