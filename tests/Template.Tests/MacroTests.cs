@@ -12,7 +12,7 @@ namespace Template.Tests
 		private static void Joystick(params string[] lines)
 		{
 			File.WriteAllLines("joystick.txt", lines);
-			Pump(250);
+			Pump(350);
 		}
 
 		private static string[] Keys()
