@@ -1032,12 +1032,24 @@ namespace Template
 			}
 		}
 		
+		// The start-up work runs here, once for each Form1: under Mono, Load comes again
+		// whenever the window's handle is re-created, as setting ShowInTaskbar does.
 		public Form1()
 		{
-			base.Load += Form1_Load;
 			base.FormClosing += Form1_FormClosing;
 			base.Resize += Form1_Resize;
 			InitializeComponent();
+			if (System.IO.File.Exists("JoyMacro.sav") == false)
+			{
+				ResToFile("JoyMacro.sav");
+			}
+			var SR = System.IO.File.OpenText("JoyMacro.sav");
+			Module2.ConfigName = SR.ReadLine();
+			SR.Close();
+			JoyCur = 1;
+			MenuNum = 1;
+			AddItems();
+			ShowPage();
 		}
 		
 		protected override void Dispose(bool disposing)

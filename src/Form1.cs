@@ -1070,21 +1070,6 @@ namespace Template
 			}
 		}
 
-		private void Form1_Load(object sender, EventArgs e)
-		{
-			if (System.IO.File.Exists("JoyMacro.sav") == false)
-			{
-				ResToFile("JoyMacro.sav");
-			}
-			var SR = System.IO.File.OpenText("JoyMacro.sav");
-			Module2.ConfigName = SR.ReadLine();
-			SR.Close();
-			JoyCur = 1;
-			MenuNum = 1;
-			AddItems();
-			ShowPage();
-		}
-
 		// Button1-Button8 choose the page, Button9-Button12 the joystick
 
 		private void Button1_Click(object sender, EventArgs e)

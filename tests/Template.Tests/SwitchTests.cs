@@ -11,6 +11,9 @@ namespace Template.Tests
 		public void MinimisingHidesInTheTrayAndOpenRestores()
 		{
 			Form1 form = Start();
+			form.Button10.PerformClick();
+			form.Button3.PerformClick();
+			form.ComboBox1.SelectedIndex = 1;
 
 			form.WindowState = FormWindowState.Minimized;
 			Pump(100);
@@ -21,6 +24,9 @@ namespace Template.Tests
 			Assert.Equal(FormWindowState.Normal, form.WindowState);
 			Assert.True(form.ShowInTaskbar);
 			Assert.False(form.TrayIcon.Visible);
+			Pump(100);
+			Assert.Equal("Joystick 2 - Buttons 11-15", form.Label24.Text);
+			Assert.Equal("Tab", form.ComboBox1.Text);
 		}
 
 		[Fact]
