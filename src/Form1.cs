@@ -11,8 +11,8 @@ namespace Template
 		private void OpenSettings()
 		{
 			if (System.IO.File.Exists(Module2.ConfigName) == true)
+			using (var SR = System.IO.File.OpenText(Module2.ConfigName))
 			{
-				var SR = System.IO.File.OpenText(Module2.ConfigName);
 
 				J1B1A1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(SR.ReadLine());
 				J1B1A2 = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(SR.ReadLine());
