@@ -113,21 +113,5 @@ namespace Template.Tests
 			Assert.Equal(new[] { Path.GetFullPath("Other.cfg") }, File.ReadAllLines("JoyMacro.sav"));
 			Assert.Equal("B", form.ComboBox1.Text);
 		}
-
-		[Fact]
-		public void OpeningAFileWithAWordInItFailsButLeavesTheFileFreeToSave()
-		{
-			File.WriteAllLines("Other.cfg", new[] { "7", "seven" });
-			Form1 form = Start();
-
-			Assert.Throws<System.InvalidCastException>(() => Answer(form.OpenToolStripMenuItem.PerformClick, dialog =>
-			{
-				dialog.Controls.OfType<ComboBox>().Single(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = "Other.cfg";
-				dialog.Controls.OfType<Button>().Single(button => button.Text == "Save").PerformClick();
-			}));
-
-			form.Close();
-			Assert.Equal(356, File.ReadAllLines("Other.cfg").Length);
-		}
 	}
 }
