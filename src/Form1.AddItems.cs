@@ -12,7 +12,7 @@ namespace Template
 			ComboBox1.Items.Clear();
 			if (MenuNum != 8) {
 				
-				ComboBox1.Width = VK_K;
+				ComboBox1.Width = 75;
 				
 				ComboBox1.Items.Add("{None}");
 				ComboBox1.Items.Add("Tab");

@@ -333,11 +333,11 @@ namespace Template
 			{
 				return VK_STARTKEY;
 			}
-			if (key == VK_CLEAR)
+			if (key == 12)
 			{
 				return VK_SPACE;
 			}
-			if (key == VK_RETURN)
+			if (key == 13)
 			{
 				return VK_PRIOR;
 			}
@@ -353,19 +353,19 @@ namespace Template
 			{
 				return VK_HOME;
 			}
-			if (key == VK_CONTROL)
+			if (key == 17)
 			{
 				return VK_UP;
 			}
-			if (key == VK_MENU)
+			if (key == 18)
 			{
 				return VK_DOWN;
 			}
-			if (key == VK_PAUSE)
+			if (key == 19)
 			{
 				return VK_LEFT;
 			}
-			if (key == VK_CAPITAL)
+			if (key == 20)
 			{
 				return VK_RIGHT;
 			}
@@ -393,7 +393,7 @@ namespace Template
 			{
 				return VK_1;
 			}
-			if (key == VK_ESCAPE)
+			if (key == 27)
 			{
 				return VK_2;
 			}
@@ -413,47 +413,47 @@ namespace Template
 			{
 				return VK_6;
 			}
-			if (key == VK_SPACE)
+			if (key == 32)
 			{
 				return VK_7;
 			}
-			if (key == VK_PRIOR)
+			if (key == 33)
 			{
 				return VK_8;
 			}
-			if (key == VK_NEXT)
+			if (key == 34)
 			{
 				return VK_9;
 			}
-			if (key == VK_END)
+			if (key == 35)
 			{
 				return VK_A;
 			}
-			if (key == VK_HOME)
+			if (key == 36)
 			{
 				return VK_B;
 			}
-			if (key == VK_LEFT)
+			if (key == 37)
 			{
 				return VK_C;
 			}
-			if (key == VK_UP)
+			if (key == 38)
 			{
 				return VK_D;
 			}
-			if (key == VK_RIGHT)
+			if (key == 39)
 			{
 				return VK_E;
 			}
-			if (key == VK_DOWN)
+			if (key == 40)
 			{
 				return VK_F;
 			}
-			if (key == VK_SELECT)
+			if (key == 41)
 			{
 				return VK_G;
 			}
-			if (key == VK_PRINT)
+			if (key == 42)
 			{
 				return VK_H;
 			}
@@ -465,55 +465,55 @@ namespace Template
 			{
 				return VK_J;
 			}
-			if (key == VK_INSERT)
+			if (key == 45)
 			{
 				return VK_K;
 			}
-			if (key == VK_DELETE)
+			if (key == 46)
 			{
 				return VK_L;
 			}
-			if (key == VK_HELP)
+			if (key == 47)
 			{
 				return VK_M;
 			}
-			if (key == VK_0)
+			if (key == 48)
 			{
 				return VK_N;
 			}
-			if (key == VK_1)
+			if (key == 49)
 			{
 				return VK_O;
 			}
-			if (key == VK_2)
+			if (key == 50)
 			{
 				return VK_P;
 			}
-			if (key == VK_3)
+			if (key == 51)
 			{
 				return VK_Q;
 			}
-			if (key == VK_4)
+			if (key == 52)
 			{
 				return VK_R;
 			}
-			if (key == VK_5)
+			if (key == 53)
 			{
 				return VK_S;
 			}
-			if (key == VK_6)
+			if (key == 54)
 			{
 				return VK_T;
 			}
-			if (key == VK_7)
+			if (key == 55)
 			{
 				return VK_U;
 			}
-			if (key == VK_8)
+			if (key == 56)
 			{
 				return VK_V;
 			}
-			if (key == VK_9)
+			if (key == 57)
 			{
 				return VK_W;
 			}
@@ -545,87 +545,87 @@ namespace Template
 			{
 				return VK_NUMPAD3;
 			}
-			if (key == VK_A)
+			if (key == 65)
 			{
 				return VK_NUMPAD4;
 			}
-			if (key == VK_B)
+			if (key == 66)
 			{
 				return VK_NUMPAD5;
 			}
-			if (key == VK_C)
+			if (key == 67)
 			{
 				return VK_NUMPAD6;
 			}
-			if (key == VK_D)
+			if (key == 68)
 			{
 				return VK_NUMPAD7;
 			}
-			if (key == VK_E)
+			if (key == 69)
 			{
 				return VK_NUMPAD8;
 			}
-			if (key == VK_F)
+			if (key == 70)
 			{
 				return VK_NUMPAD9;
 			}
-			if (key == VK_G)
+			if (key == 71)
 			{
 				return VK_MULTIPLY;
 			}
-			if (key == VK_H)
+			if (key == 72)
 			{
 				return VK_OEM_2;
 			}
-			if (key == VK_I)
+			if (key == 73)
 			{
 				return VK_OEM_PERIOD;
 			}
-			if (key == VK_J)
+			if (key == 74)
 			{
 				return VK_F1;
 			}
-			if (key == VK_K)
+			if (key == 75)
 			{
 				return VK_F2;
 			}
-			if (key == VK_L)
+			if (key == 76)
 			{
 				return VK_F3;
 			}
-			if (key == VK_M)
+			if (key == 77)
 			{
 				return VK_F4;
 			}
-			if (key == VK_N)
+			if (key == 78)
 			{
 				return VK_F5;
 			}
-			if (key == VK_O)
+			if (key == 79)
 			{
 				return VK_F6;
 			}
-			if (key == VK_P)
+			if (key == 80)
 			{
 				return VK_F7;
 			}
-			if (key == VK_Q)
+			if (key == 81)
 			{
 				return VK_F8;
 			}
-			if (key == VK_R)
+			if (key == 82)
 			{
 				return VK_F9;
 			}
-			if (key == VK_S)
+			if (key == 83)
 			{
 				return VK_F10;
 			}
-			if (key == VK_T)
+			if (key == 84)
 			{
 				return VK_F11;
 			}
-			if (key == VK_U)
+			if (key == 85)
 			{
 				return VK_F12;
 			}
@@ -1025,7 +1025,7 @@ namespace Template
 		private void refreshkeys()
 		{
 			int num = 1;
-			while (num < VK_V)
+			while (num < 86)
 			{
 				keybd_event(System.Convert.ToByte(GetKey(num)), 1, 2, 0);
 				num++;
@@ -1781,7 +1781,6 @@ namespace Template
 		}
 		
 		// Windows virtual-key codes
-		private const int VK_CLEAR = 0x0C;
 		private const int VK_RETURN = 0x0D;
 		private const int VK_CONTROL = 0x11;
 		private const int VK_MENU = 0x12;
@@ -1797,11 +1796,9 @@ namespace Template
 		private const int VK_UP = 0x26;
 		private const int VK_RIGHT = 0x27;
 		private const int VK_DOWN = 0x28;
-		private const int VK_SELECT = 0x29;
 		private const int VK_PRINT = 0x2A;
 		private const int VK_INSERT = 0x2D;
 		private const int VK_DELETE = 0x2E;
-		private const int VK_HELP = 0x2F;
 		private const int VK_0 = 0x30;
 		private const int VK_1 = 0x31;
 		private const int VK_2 = 0x32;
