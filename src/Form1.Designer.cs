@@ -997,16 +997,16 @@ namespace Template
 		{
 			Interaction.MsgBox("New File Created", MsgBoxStyle.OkOnly, null);
 			Module2.ConfigName = "X";
-			StreamWriter steamWriter = File.CreateText("JoyMacro.sav");
-			steamWriter.WriteLine("X");
-			steamWriter.Close();
+			StreamWriter streamWriter = File.CreateText("JoyMacro.sav");
+			streamWriter.WriteLine("X");
+			streamWriter.Close();
 			SettoDefault();
 			OpenSettings();
 		}
 		
 		private void NewFile()
 		{
-			StreamWriter steamWriter;
+			StreamWriter streamWriter;
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			saveFileDialog.InitialDirectory = FileSystem.CurDir();
 			saveFileDialog.Filter = "Configuration File (*.cfg)|*.cfg";
@@ -1017,9 +1017,9 @@ namespace Template
 			{
 				Module2.ConfigName = saveFileDialog.FileName;
 			}
-			steamWriter = File.CreateText("JoyMacro.sav");
-			steamWriter.WriteLine(Module2.ConfigName);
-			steamWriter.Close();
+			streamWriter = File.CreateText("JoyMacro.sav");
+			streamWriter.WriteLine(Module2.ConfigName);
+			streamWriter.Close();
 		}
 		
 		private void refreshkeys()
