@@ -271,7 +271,7 @@ namespace Template
 			Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("Template." + file);
 			FileStream fileStream = new FileStream(file, FileMode.Create, FileAccess.Write);
 			num = 1024;
-			array = new byte[num - 1 + 1];
+			array = new byte[num];
 			num = manifestResourceStream.Read(array, 0, num);
 			while (num != 0)
 			{
